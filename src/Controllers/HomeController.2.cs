@@ -1,0 +1,93 @@
+using System;
+using System.Linq;
+using System.Web;
+using System.Web.Mvc;
+using autoparts.Models;
+
+namespace autoparts.Controllers
+{
+    public class HomeController : Controller
+    {
+        #region Cart
+        public ActionResult index()
+        {
+            return View();
+        }
+        public ActionResult cart()
+        {
+            return View();
+        }
+        public ActionResult about()
+        {
+            return View();
+        }
+        public ActionResult category()
+        {
+            return View();
+        }
+        public ActionResult contact()
+        {
+            return View();
+        }
+        public ActionResult CheckUserName()
+        {
+            Database1Entities1 obj = new Database1Entities1();
+            String u = Request["u"];
+
+            registration res = new registration();
+
+            int count = obj.registrations.Where(x => x.name == u).Count();
+            if (count == 0)
+                return Json(false, JsonRequestBehavior.AllowGet);
+            else
+                return Json(true, JsonRequestBehavior.AllowGet);
+        }
+        public ActionResult details()
+        {
+            return View();
+        }
+        public ActionResult myaccount()
+        {
+            return View();
+        }
+        public ActionResult specials()
+        {
+            return View();
+        }
+        public ActionResult register()
+        {
+            return View();
+        }
+        public ActionResult chk()
+        {
+            return View();
+        }
+
+        [HttpPost]
+        public ActionResult register1()
+        {
+            registration u = new registration();
+
+            String n = Request["n"];
+            String p = Request["pw"];
+            String e = Request["m"];
+            String ph = Request["p"];
+            String c = Request["c"];
+            String a = Request["ad"];
+
+            Database1Entities1 obj = new Database1Entities1();
+
+            u.name = n;
+            u.password = p;
+            u.email = e;
+            u.phone = ph;
+            u.company = c;
+            u.address = a;
+            obj.registrations.Add(u);
+            obj.SaveChanges();
+
+            return View("myaccount");
+        }
+        #endregion
+    }
+}

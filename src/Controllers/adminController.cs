@@ -1,0 +1,178 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Web;
+using System.Web.Mvc;
+using System.Web.Security;
+using autoparts.Models;
+
+namespace autoparts.Controllers
+{
+    public class adminController : Controller
+    {
+         projectEntities1 pro = new projectEntities1();
+        public ActionResult log()
+        {
+            return View();
+        }
+        public ActionResult sidebar()
+        {
+
+            return View();
+
+        }
+        public ActionResult pic()
+        {
+
+            return View();
+        }
+        public ActionResult add()
+        {
+
+            return View();
+        }
+        public ActionResult adding()
+        {
+
+
+            return Redirect("add");
+        }
+		public ActionResult adminlogin()
+        {
+            string name = Request["username"];
+            string pass = Request["password"];
+            if (pro.admin1.Any(x => x.username == name && x.password == pass))
+            {
+                FormsAuthentication.SetAuthCookie(name, false);
+
+                return RedirectToAction("function");
+                
+            }
+            else
+            {
+                return RedirectToAction("log");
+            }
+        }
+        [HttpPost]
+
+
+        public ActionResult add(autoparts.Models.item c)
+        {
+            pro.items.Add(c);
+
+            pro.SaveChanges();
+
+            return RedirectToAction("function");
+
+        }
+
+
+        
+
+        public ActionResult function()
+        {
+            return View();
+        }
+
+        public ActionResult signup()
+        {
+            return View("signup");
+        }
+        public JsonResult ValidateUN(System.Web.Mvc.FormCollection form)
+        {
+            string name = form["username"];
+
+            foreach (var item in pro.admin1.ToList())
+            {
+                if (item.username == name)
+                {
+                    //return exist
+                    return Json(0);
+                }
+            }
+            return Json(1);
+        }
+        [HttpPost]
+        public ActionResult signup1()
+        {
+            string name = Request["name"];
+            string pass = Request["pass"];
+
+            admin1 d = new admin1();
+            d.username = name;
+            d.password = pass;
+            pro.admin1.Add(d);
+
+
+            pro.SaveChanges();
+            return View("function");
+        }
+
+        public ActionResult view()
+        {
+
+            return View(pro.items.ToList());
+        }
+
+        public ActionResult delete()
+        {
+
+            return View(pro.items.ToList());
+        }
+
+        public ActionResult update()
+        {
+            return View(pro.items.ToList());
+        }
+
+
+       
+        public ActionResult adminview(admin loginInfo)
+        {
+            return RedirectToAction("function");
+        }
+        public ActionResult admindel(admin loginInfo)
+        {
+            return RedirectToAction("function");
+        }
+        public ActionResult adminupdate(admin loginInfo)
+        {
+            
+            return RedirectToAction("function");
+        }
+
+        //transfer database for edit a updation
+        public ActionResult Edit(int id)
+        {
+            var EditValues = pro.items.First(s => s.I_Id == id);
+            return View(EditValues);
+
+        }
+        public ActionResult Delete1(int id)
+        {
+            var EditValues = pro.items.First(x => x.I_Id == id);
+            pro.items.Remove(EditValues);
+            pro.SaveChanges();
+            return RedirectToAction("delete");
+        }
+
+        public ActionResult EditOK(int id)
+        {
+            var obj = pro.items.First(s => s.I_Id == id);
+            obj.iname = Request["name"];
+            obj.icolor = Request["color"];
+          
+            obj.comp_Id = 1;
+            obj.iprice = int.Parse(Request["iprice"]);
+
+            obj.quantity = int.Parse(Request["quantity"]);
+
+
+            obj.warranty = Request["warranty"];
+
+            pro.SaveChanges();
+            return RedirectToAction("update");
+        }
+        
+    }
+    
+}
