@@ -4,7 +4,7 @@ using System.Web.Mvc;
 
 namespace autoparts.Controllers
 {
-    public class AdminController : Controller
+    public partial class adminController : Controller
     {
         public ActionResult Index()
         {

@@ -6,26 +6,14 @@ using autoparts.Models;
 
 namespace autoparts.Controllers
 {
-    public class HomeController : Controller
+    public partial class HomeController : Controller
     {
         #region Cart
-        public ActionResult index()
-        {
-            return View();
-        }
         public ActionResult cart()
         {
             return View();
         }
-        public ActionResult about()
-        {
-            return View();
-        }
         public ActionResult category()
-        {
-            return View();
-        }
-        public ActionResult contact()
         {
             return View();
         }
@@ -41,10 +29,6 @@ namespace autoparts.Controllers
                 return Json(false, JsonRequestBehavior.AllowGet);
             else
                 return Json(true, JsonRequestBehavior.AllowGet);
-        }
-        public ActionResult details()
-        {
-            return View();
         }
         public ActionResult myaccount()
         {

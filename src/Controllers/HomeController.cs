@@ -5,7 +5,7 @@ using System.Web.Mvc;
 
 namespace autoparts.Controllers
 {
-    public class homeController :Controller
+    public partial class HomeController :Controller
     {
         
         public ActionResult Index()

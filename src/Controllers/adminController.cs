@@ -7,7 +7,7 @@ using autoparts.Models;
 
 namespace autoparts.Controllers
 {
-    public class adminController : Controller
+    public partial class adminController : Controller
     {
          projectEntities1 pro = new projectEntities1();
         public ActionResult log()

@@ -1,0 +1,6 @@
+namespace autoparts.Models
+{
+    public partial class admin
+    {
+    }
+}
