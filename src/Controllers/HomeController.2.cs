@@ -25,6 +25,7 @@ namespace autoparts.Controllers
             registration res = new registration();
 
             int count = obj.registrations.Where(x => x.name == u).Count();
+            obj.Dispose();
             if (count == 0)
                 return Json(false, JsonRequestBehavior.AllowGet);
             else
@@ -62,13 +63,14 @@ namespace autoparts.Controllers
             Database1Entities1 obj = new Database1Entities1();
 
             u.name = n;
-            u.password = p;
+            u.password = System.Web.Helpers.Crypto.HashPassword(p);
             u.email = e;
             u.phone = ph;
             u.company = c;
             u.address = a;
             obj.registrations.Add(u);
             obj.SaveChanges();
+            obj.Dispose();
 
             return View("myaccount");
         }

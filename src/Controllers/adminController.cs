@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using System.Web;
+using System.Web.Helpers;
 using System.Web.Mvc;
 using System.Web.Security;
 using autoparts.Models;
@@ -40,7 +41,7 @@ namespace autoparts.Controllers
         {
             string name = Request["username"];
             string pass = Request["password"];
-            if (pro.admin1.Any(x => x.username == name && x.password == pass))
+            if (pro.admin1.Where(x => x.username == name).ToList().Any(x => Crypto.VerifyHashedPassword(x.password, pass)))
             {
                 FormsAuthentication.SetAuthCookie(name, false);
 
@@ -53,7 +54,7 @@ namespace autoparts.Controllers
             }
         }
         [HttpPost]
-
+        [Authorize]
 
         public ActionResult add(autoparts.Models.item c)
         {
@@ -99,7 +100,7 @@ namespace autoparts.Controllers
 
             admin1 d = new admin1();
             d.username = name;
-            d.password = pass;
+            d.password = Crypto.HashPassword(pass);
             pro.admin1.Add(d);
 
 
@@ -147,6 +148,7 @@ namespace autoparts.Controllers
             return View(EditValues);
 
         }
+        [Authorize]
         public ActionResult Delete1(int id)
         {
             var EditValues = pro.items.First(x => x.I_Id == id);
@@ -155,13 +157,12 @@ namespace autoparts.Controllers
             return RedirectToAction("delete");
         }
 
+        [Authorize]
         public ActionResult EditOK(int id)
         {
             var obj = pro.items.First(s => s.I_Id == id);
             obj.iname = Request["name"];
             obj.icolor = Request["color"];
-          
-            obj.comp_Id = 1;
             obj.iprice = int.Parse(Request["iprice"]);
 
             obj.quantity = int.Parse(Request["quantity"]);
@@ -171,6 +172,12 @@ namespace autoparts.Controllers
 
             pro.SaveChanges();
             return RedirectToAction("update");
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing) pro.Dispose();
+            base.Dispose(disposing);
         }
         
     }
