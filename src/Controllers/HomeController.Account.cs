@@ -8,7 +8,6 @@ namespace autoparts.Controllers
 {
     public partial class HomeController : Controller
     {
-        #region Cart
         public ActionResult cart()
         {
             return View();
@@ -21,8 +20,6 @@ namespace autoparts.Controllers
         {
             Database1Entities1 obj = new Database1Entities1();
             String u = Request["u"];
-
-            registration res = new registration();
 
             int count = obj.registrations.Where(x => x.name == u).Count();
             obj.Dispose();
@@ -74,6 +71,5 @@ namespace autoparts.Controllers
 
             return View("myaccount");
         }
-        #endregion
     }
 }

@@ -56,7 +56,7 @@ namespace autoparts.Controllers
         [HttpPost]
         [Authorize]
 
-        public ActionResult add(autoparts.Models.item c)
+        public ActionResult add(item c)
         {
             pro.items.Add(c);
 
@@ -78,7 +78,7 @@ namespace autoparts.Controllers
         {
             return View("signup");
         }
-        public JsonResult ValidateUN(System.Web.Mvc.FormCollection form)
+        public JsonResult ValidateUN(FormCollection form)
         {
             string name = form["username"];
 
