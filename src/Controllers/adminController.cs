@@ -56,9 +56,9 @@ namespace autoparts.Controllers
         [HttpPost]
         [Authorize]
 
-        public ActionResult add(item c)
+        public ActionResult add(item item)
         {
-            pro.items.Add(c);
+            pro.items.Add(item);
 
             pro.SaveChanges();
 
@@ -82,9 +82,9 @@ namespace autoparts.Controllers
         {
             string name = form["username"];
 
-            foreach (var item in pro.admin1.ToList())
+            foreach (var account in pro.admin1.ToList())
             {
-                if (item.username == name)
+                if (account.username == name)
                 {
                     //return exist
                     return Json(0);
@@ -98,10 +98,10 @@ namespace autoparts.Controllers
             string name = Request["name"];
             string pass = Request["pass"];
 
-            admin1 d = new admin1();
-            d.username = name;
-            d.password = Crypto.HashPassword(pass);
-            pro.admin1.Add(d);
+            admin1 account = new admin1();
+            account.username = name;
+            account.password = Crypto.HashPassword(pass);
+            pro.admin1.Add(account);
 
 
             pro.SaveChanges();
@@ -141,7 +141,7 @@ namespace autoparts.Controllers
             return RedirectToAction("function");
         }
 
-        //transfer database for edit a updation
+        //loads an item for editing
         public ActionResult Edit(int id)
         {
             var EditValues = pro.items.First(s => s.I_Id == id);
@@ -151,8 +151,8 @@ namespace autoparts.Controllers
         [Authorize]
         public ActionResult Delete1(int id)
         {
-            var EditValues = pro.items.First(x => x.I_Id == id);
-            pro.items.Remove(EditValues);
+            var item = pro.items.First(x => x.I_Id == id);
+            pro.items.Remove(item);
             pro.SaveChanges();
             return RedirectToAction("delete");
         }
